@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace Iconifier {
+  /// <summary>
+  /// Choice of what follows applying new system icons; ordinal order follows declaration.
+  /// </summary>
+  public enum RestartMode {
+    RebootComputer,
+    RestartExplorer,
+    DoNothing
+  };
+} // namespace Iconifier
