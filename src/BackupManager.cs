@@ -15,6 +15,8 @@ namespace Iconifier
 
 		public BackupManager()
 		{
+			if (!Directory.Exists(BackupLocation))
+				Directory.CreateDirectory(BackupLocation);
 		}
 
 		/// <summary>

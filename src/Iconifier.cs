@@ -362,7 +362,7 @@ namespace Iconifier
 
     /// <summary>
     /// name is the path of the package.xml file; the package folder is its directory without the
-    /// trailing backslash.
+    /// trailing separator.
     /// </summary>
     public static IconPackage Load( string name )
       {
@@ -371,7 +371,7 @@ namespace Iconifier
       // NOTE: Relative icon paths are relative to the package folder.
       string path = name.Substring(0, name.Length - Path.GetFileName(name).Length);
 
-      package.FullName = path.TrimEnd('\\');
+      package.FullName = path.TrimEnd(Path.DirectorySeparatorChar);
 
       // NOTE: This is necessary, as the TextBox displays "\n" linebreaks properly in 
       // read-only mode, but not when editable...

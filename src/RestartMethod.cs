@@ -4,9 +4,9 @@ namespace Iconifier {
   /// <summary>
   /// Choice of what follows applying new system icons; ordinal order follows declaration.
   /// </summary>
-  public enum RestartMode {
+  public enum RestartMethod {
     RebootComputer,
     RestartExplorer,
-    DoNothing
+    NotifyChange
   };
 } // namespace Iconifier

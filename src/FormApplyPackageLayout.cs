@@ -1,0 +1,13 @@
+namespace Iconifier
+{
+	/// <summary>
+	/// The purposes FormApplyPackage is shown for.
+	/// </summary>
+	public enum FormApplyPackageLayout
+	{
+		ApplyPackage,
+		RestoreDefaultIcons,
+		BackupNow,
+		CreatePackage
+	}
+}
