@@ -294,7 +294,7 @@ namespace Iconifier
       {
       IconPackage package = new IconPackage
                               {
-                              Name = "My current icons - " + DateTime.Now.ToShortDateString(),
+                              Name = "My current icons - " + DateTime.Now.ToShortDateString().Replace('/', '-'),
                               Author = System.Environment.UserName,
                               Icons = GetPinnedIcons()
                               };
@@ -305,7 +305,7 @@ namespace Iconifier
       {
       IconPackage package = new IconPackage
                               {
-                              Name = "My current icons - " + DateTime.Now.ToShortDateString(),
+                              Name = "My current icons - " + DateTime.Now.ToShortDateString().Replace('/', '-'),
                               Author = System.Environment.UserName,
                               Icons = GetIcons(dictionaries)
                               };

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace Iconifier.Tests
@@ -75,7 +77,18 @@ namespace Iconifier.Tests
 				Files.WriteShortcut(folder.File("links/Mail.lnk"), @"C:\Program Files\Mail\mail.exe", @"C:\Windows\system32\shell32.dll", 12);
 				Files.WriteShortcut(folder.File("links/Nowhere.lnk"), null, null, 0);
 
-				IconPackage package = IconPackage.CreateFrom(new string[] { Path.Combine(folder.FullName, "links"), Path.Combine(folder.FullName, "missing") });
+				// The proposed name holds the short date, which has '/' under en-US.
+				CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+				IconPackage package;
+				try
+				{
+					package = IconPackage.CreateFrom(new string[] { Path.Combine(folder.FullName, "links"), Path.Combine(folder.FullName, "missing") });
+				}
+				finally
+				{
+					Thread.CurrentThread.CurrentCulture = culture;
+				}
 				Dictionary<string, Icon> icons = package.Icons.ToDictionary(icon => icon.Application);
 
 				Assert.Equal(new[] { "Blue Notes", "Firefox", "Mail" }, icons.Keys.OrderBy(name => name));
@@ -86,6 +99,12 @@ namespace Iconifier.Tests
 				Assert.NotNull(icons["Blue Notes"].Preview);
 				Assert.Equal(IconType.Resource, icons["Mail"].Type);
 				Assert.Equal(12, icons["Mail"].Index);
+
+				// Saved under its proposed name, it is found again at the next start.
+				package.PackAndSave(new IconPackageManager());
+				IconPackageManager manager = new IconPackageManager();
+				manager.LoadPackages();
+				Assert.Equal(package.Name, manager.GetPackages().Single().Name);
 			}
 		}
 
