@@ -68,19 +68,29 @@ namespace Iconifier
 		}
 
 		/// <summary>
-		/// Adds dir itself, then every nested subdirectory when incSubDirs is set. With incSubDirs,
-		/// dir must exist or GetDirectories throws.
+		/// Adds dir itself, then every nested subdirectory when incSubDirs is set. A dir that
+		/// does not exist has none, and an unreadable subdirectory is left out with its own.
 		/// </summary>
 		private void AddDir(StringCollection dirs, string dir, bool incSubDirs)
 		{
 			dirs.Add(dir);
 
-			if (incSubDirs == false)
+			if (incSubDirs == false || Directory.Exists(dir) == false)
 				return;
 
-			string[] subDirs = Directory.GetDirectories(dir, "*", SearchOption.AllDirectories);
+			foreach (string subDir in Directory.GetDirectories(dir))
+			{
+				try
+				{
+					Directory.GetDirectories(subDir);
+				}
+				catch (UnauthorizedAccessException)
+				{
+					continue;
+				}
 
-			dirs.AddRange(subDirs);
+				AddDir(dirs, subDir, incSubDirs);
+			}
 		}
 
 		private void ButtonApplyClick(object sender, EventArgs e)

@@ -166,6 +166,7 @@ namespace Iconifier
         icon.Index = shellLink.IconIndex;
         }
       icon.SetPreview(shellLink.LargeIcon);
+      shellLink.Dispose();
       return icon;
       }
 
@@ -609,6 +610,7 @@ namespace Iconifier
                 catch
                   {
                   // Shortcuts that cannot be opened are skipped silently, not reported as failed.
+                  shellLink.Dispose();
                   continue;
                   }
                 string target = Path.GetFileNameWithoutExtension(shellLink.Target);

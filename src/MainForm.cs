@@ -114,46 +114,51 @@ namespace Iconifier
         {
             // We don't want the user to mess with the package list..
             Hide();
-            using (FormEditPackage form = new FormEditPackage(package, packageManager, createNew))
+            try
             {
-                // Only OK commits changes; any other result leaves the package manager untouched.
-                if (form.ShowDialog() == DialogResult.OK)
+                using (FormEditPackage form = new FormEditPackage(package, packageManager, createNew))
                 {
-                    if (createNew)
+                    // Only OK commits changes; any other result leaves the package manager untouched.
+                    if (form.ShowDialog() == DialogResult.OK)
                     {
-                        // Overwrote means the new package took the name of an existing one. The
-                        // existing list entry, matched by name, is replaced through UpdatePackage
-                        // instead of adding a second entry.
-                        if (form.Overwrote)
+                        if (createNew)
                         {
-                            // Try to find the package that was overwritten
-                            foreach (IconPackage pr in listBoxPackages.Items)
+                            // Overwrote means the new package took the name of an existing one. The
+                            // existing list entry, matched by name, is replaced through UpdatePackage
+                            // instead of adding a second entry.
+                            if (form.Overwrote)
                             {
-                                if (pr.Name == package.Name)
+                                // Try to find the package that was overwritten
+                                foreach (IconPackage pr in listBoxPackages.Items)
                                 {
-                                    // Update it
-                                    packageManager.UpdatePackage(pr, form.Package);
-                                    // Only the first package with that name is updated.
-                                    break;
+                                    if (pr.Name == package.Name)
+                                    {
+                                        // Update it
+                                        packageManager.UpdatePackage(pr, form.Package);
+                                        // Only the first package with that name is updated.
+                                        break;
+                                    }
                                 }
+                            }
+                            else
+                            {
+                                packageManager.AddPackage(form.Package);
                             }
                         }
                         else
                         {
-                            packageManager.AddPackage(form.Package);
+                            // The old instance is passed so the update handler can find and replace it
+                            // in the list box.
+                            packageManager.UpdatePackage(package, form.Package);
                         }
-                    }
-                    else
-                    {
-                        // The old instance is passed so the update handler can find and replace it
-                        // in the list box.
-                        packageManager.UpdatePackage(package, form.Package);
                     }
                 }
             }
-
-            // Ok, it can be unhidden again.
-            Show();
+            finally
+            {
+                // Ok, it can be unhidden again, even when editing failed.
+                Show();
+            }
         }
 
         /// <summary>

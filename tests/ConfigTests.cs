@@ -106,16 +106,18 @@ namespace Iconifier.Tests
 				string first = Path.Combine(folder.FullName, "first");
 				string sub = Path.Combine(first, "sub");
 				string second = Path.Combine(folder.FullName, "second");
+				// A saved folder that was deleted since has no subfolders.
+				string gone = Path.Combine(folder.FullName, "gone");
 				Directory.CreateDirectory(sub);
 				Directory.CreateDirectory(second);
 				Config config = Config.Load(folder.File("config.xml"));
 				config.ApplyPackageToTaskbar = false;
 				config.ApplyPackageToStartMenu = false;
 				config.ApplyPackageToCustomFolders = true;
-				config.CustomFolders.AddRange(new string[] { first, second });
+				config.CustomFolders.AddRange(new string[] { first, second, gone });
 
-				Assert.Equal(new[] { first, second }, TargetDirectories(config, false));
-				Assert.Equal(new[] { first, sub, second }, TargetDirectories(config, true));
+				Assert.Equal(new[] { first, second, gone }, TargetDirectories(config, false));
+				Assert.Equal(new[] { first, sub, second, gone }, TargetDirectories(config, true));
 			}
 		}
 	}
