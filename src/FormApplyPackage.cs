@@ -69,7 +69,7 @@ namespace Iconifier
 
 		/// <summary>
 		/// Adds dir itself, then every nested subdirectory when incSubDirs is set. A dir that
-		/// does not exist has none, and an unreadable subdirectory is left out with its own.
+		/// does not exist has none, and an unreadable subdirectory is left out with all below it.
 		/// </summary>
 		private void AddDir(StringCollection dirs, string dir, bool incSubDirs)
 		{
