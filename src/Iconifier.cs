@@ -864,8 +864,7 @@ namespace Iconifier
 
     public void LoadPackages()
       {
-      // Same relative folder as IconPackage.PACKAGES_PATH, resolved against the working directory.
-      DirectoryInfo packagesFolder = new DirectoryInfo("packages");
+      DirectoryInfo packagesFolder = new DirectoryInfo(IconPackage.PACKAGES_PATH);
       if(!packagesFolder.Exists)
         {
         packagesFolder.Create();
